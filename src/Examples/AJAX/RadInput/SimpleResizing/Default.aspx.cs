@@ -13,6 +13,7 @@ namespace RadInput
     {
         protected HtmlForm form1;
         protected ScriptManager ScriptManager1;
+        protected RadTextBox RadTextBox1;
 
         protected void Page_Load(object sender, EventArgs e)
         {
