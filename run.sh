@@ -3,5 +3,6 @@
 make || exit
 fastcgi-mono-server4 --applications=/:src --socket=tcp:127.0.0.1:9000 & mono=$!
 nginx -c "$PWD/nginx.conf" & web=$!
-trap 'kill $mono $web' EXIT INT TERM
+trap 'kill $mono $web' EXIT
+trap exit INT TERM
 wait
